@@ -1,0 +1,31 @@
+using System;
+
+namespace PredictTestResource.Shared
+{
+    public class Person
+    {
+        public string Name { get; }
+
+        public int DateOfBirth { get; }
+
+        /// <summary>
+        /// Checks the name first, so a bad name wins when both arguments are bad.
+        /// </summary>
+        public Person(string name, int dateOfBirth)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                throw new ArgumentException("Name can't be empty");
+            }
+
+            // Any value below 18 is rejected; 18 itself is accepted.
+            if (dateOfBirth < 18)
+            {
+                // This message is passed as the paramName argument, not as the message.
+                throw new ArgumentOutOfRangeException("Age can't be until 18");
+            }
+            Name = name;
+            DateOfBirth = dateOfBirth;
+        }
+    }
+}
