@@ -1,4 +1,4 @@
-using PredictTestResource.Shared.Container1.Nested;
+using static PredictTestResource.Shared.Container1.Nested;
 using System.Collections.Generic;
 
 namespace PredictTestResource

@@ -10,7 +10,7 @@ namespace PredictTestResource
             name=name+" Sample";
             // The Person constructor only stores its arguments.
             var person = new Person(name, 5);
-            // Foo is not declared in the Person shown in this file.
+            // Foo always throws NotImplementedException, which ends the sample.
             person.Foo();
         }
 
@@ -40,6 +40,11 @@ namespace PredictTestResource
         {
             this.p = p;
             this.age = age;
+        }
+
+        public void Foo()
+        {
+            throw new System.NotImplementedException();
         }
     }
 }

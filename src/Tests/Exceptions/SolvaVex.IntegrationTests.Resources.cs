@@ -529,7 +529,12 @@ namespace PredictTestResource.Tests.Delegates
 
     class RealCloseStaticDelegateTestBug : IRun
     {
-
+        public void Run()
+        {
+            Func<int> func = new[] { 6 }.Count;
+            Debugger.Break();
+            var ret = func();
+        }
     }
 
     class RealDelegateWithFieldClosureTest : IRun

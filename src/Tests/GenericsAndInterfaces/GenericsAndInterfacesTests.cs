@@ -86,13 +86,13 @@ namespace PredictTestResource.Tests.GenericsAndInterfaces
             Type t = typeof(TEnum);
             // For Position this gives Top, Left, Bottom and Right in declaration order, so the
             // dictionary ends up with four entries.
-            var values = (TEnum[])Enum.GetValues(t);
+            var values = (TEnum[])System.Enum.GetValues(t);
             var dictionary = new Dictionary<TEnum, string>();
             foreach (TEnum val in values)
             {
                 // Add throws on a duplicate key, so two enum members with the same value would
                 // break this loop.
-                dictionary.Add(val, Enum.GetName(t, val));
+                dictionary.Add(val, System.Enum.GetName(t, val));
             }
             return dictionary;
         }
@@ -373,11 +373,11 @@ namespace PredictTestResource.Tests.GenericsAndInterfaces
             // jump-to-execution to follow.
             var i=MoreMethod<int>();
 
-            var values = (TEnum[])Enum.GetValues(t);
+            var values = (TEnum[])System.Enum.GetValues(t);
             var dictionary = new Dictionary<TEnum, string>();
             foreach (TEnum val in values)
             {
-                dictionary.Add(val, Enum.GetName(t, val));
+                dictionary.Add(val, System.Enum.GetName(t, val));
             }
             return dictionary;
         }
