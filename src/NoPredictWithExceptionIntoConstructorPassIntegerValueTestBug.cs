@@ -9,13 +9,13 @@ namespace PredictTestResource
             System.Diagnostics.Debugger.Break();
 
 
-            Person person = null;
+            Shared.Person person = null;
             int i = 0;
 
             try
             {
-                // The shown constructor only stores its arguments, so the catch stays unused here.
-                person = new Person("Momo", 10);
+                // Shared.Person rejects an age below 18, so the catch runs here.
+                person = new Shared.Person("Momo", 10);
             }catch(Exception e)
             {
 

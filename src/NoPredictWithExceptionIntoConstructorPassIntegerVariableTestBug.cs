@@ -10,13 +10,13 @@ namespace PredictTestResource
 
 
             int j = 10;
-            Person person = null;
+            Shared.Person person = null;
 
             try
             {
                 
                 // Same constructor as the literal version, here called with a variable.
-                person = new Person("Momo", j);
+                person = new Shared.Person("Momo", j);
             }
             catch (Exception e)
             {

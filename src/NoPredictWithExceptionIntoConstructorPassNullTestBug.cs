@@ -10,13 +10,13 @@ namespace PredictTestResource
 
             string name = null;
            
-            Person person = null;
+            Shared.Person person = null;
 
             try
             {
                 
-                // A null name is stored as it is; the shown constructor does not check it.
-                person = new Person(name, 10);
+                // Shared.Person rejects a null name with ArgumentException, which the catch takes.
+                person = new Shared.Person(name, 10);
            
             }
             catch (Exception)

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
+using Microsoft.CSharp.RuntimeBinder;
 using PredictTestResource;
+using PredictTestResource.Tests.GoToExecution;
 using Xunit;
 
 namespace PredictTestResource.Tests
@@ -22,6 +24,7 @@ namespace PredictTestResource.Tests
             ["DeclareMyOwnExceptionTest"] = typeof(Shared.MyOwnException),
             ["DeterminationOfStringAsNamespaceTestBug"] = typeof(ArgumentOutOfRangeException),
             ["DivideByZeroExceptionDidNotPredictedTest"] = typeof(DivideByZeroException),
+            ["DynamicThrowingExceptionTestBug"] = typeof(RuntimeBinderException),
             ["ElementAtThrowingExceptionTestBug"] = typeof(ArgumentOutOfRangeException),
             ["Enum_ParseTest"] = typeof(ArgumentException),
             ["EventSubsExceptionInMethodLastLineSingleStatementTest"] = typeof(NullReferenceException),
@@ -53,6 +56,8 @@ namespace PredictTestResource.Tests
             ["NoPredictionWhenAnArrayIndexerShouldThrowTestBug"] = typeof(NullReferenceException),
             ["NoTryCatchExceptionPredictionTest"] = typeof(ArgumentNullException),
             ["NullReferenceExceptionInPropertyTest"] = typeof(NullReferenceException),
+            ["NullReferenceExceptionInPropertyWithComplexCallPathTest"] = typeof(NullReferenceException),
+            ["NullReferenceExceptionInPropertyWithDelegatedCallTest"] = typeof(NullReferenceException),
             ["NullReferenceExceptionTest"] = typeof(NullReferenceException),
             ["OutOfRangeExceptionTest"] = typeof(IndexOutOfRangeException),
             ["PredictEndsWithNativeCodeTest"] = typeof(Xunit.Sdk.TrueException),
@@ -85,6 +90,36 @@ namespace PredictTestResource.Tests
                 await Assert.ThrowsAsync(expected, () => TestRunner.RunTestByName(name));
             else
                 await TestRunner.RunTestByName(name);
+        }
+
+        [Fact]
+        public async Task ConstructorSamples_CatchWhatSharedPersonThrows()
+        {
+            var thread = Environment.CurrentManagedThreadId;
+            var raised = new List<Type>();
+            EventHandler<System.Runtime.ExceptionServices.FirstChanceExceptionEventArgs> record = (s, e) =>
+            {
+                if (Environment.CurrentManagedThreadId == thread && e.Exception.TargetSite?.DeclaringType == typeof(Shared.Person))
+                    raised.Add(e.Exception.GetType());
+            };
+            AppDomain.CurrentDomain.FirstChanceException += record;
+            try
+            {
+                await TestRunner.RunTestByName("NoPredictWithExceptionIntoConstructorPassIntegerValueTestBug");
+                await TestRunner.RunTestByName("NoPredictWithExceptionIntoConstructorPassIntegerVariableTestBug");
+                await TestRunner.RunTestByName("NoPredictWithExceptionIntoConstructorPassNullTestBug");
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.FirstChanceException -= record;
+            }
+            Assert.Equal(new[] { typeof(ArgumentOutOfRangeException), typeof(ArgumentOutOfRangeException), typeof(ArgumentException) }, raised);
+        }
+
+        [Fact]
+        public void EvenSequence_YieldsTheEvensBetweenItsArguments()
+        {
+            Assert.Equal(new[] { 6, 8, 10, 12, 14, 16, 18 }, GoToExYieldTestBug.EvenSequence(5, 18));
         }
     }
 }

@@ -9,20 +9,19 @@ namespace PredictTestResource.Tests.Collections
     {
         public void Run()
         {
-            // The set ends with 1, 2, 20, 30 and 40; the second Add of 20 changes nothing.
+            // ret ends with 20 alone, the one value it shares with toAdd.
             Debugger.Break();
             var ret = new HashSet<int>();
             ret.Add(1);
             ret.Add(2);
             ret.Add(20);
 
-            // toAdd stays empty and is never read.
             var toAdd = new HashSet<int>();
-            ret.Add(20);
-            ret.Add(30);
-            ret.Add(40);
+            toAdd.Add(20);
+            toAdd.Add(30);
+            toAdd.Add(40);
 
-            ret.IntersectWith(ret);
+            ret.IntersectWith(toAdd);
             showCountOfHashSet(ret);
         }
 

@@ -245,6 +245,9 @@ namespace PredictTestResource.Tests.General
         public void Run()
         {
             System.Diagnostics.Debugger.Break();
+            // string has no Foo, so the runtime binder throws RuntimeBinderException.
+            dynamic value = "Momo";
+            value.Foo();
         }
     }
 

@@ -11,9 +11,10 @@ namespace PredictTestResource.Tests.General
 
             int i = 0;
             var backgroundThreadStart = new ThreadStart(TestMethodForAnotherThread);
-            // The thread is constructed but never started, so TestMethodForAnotherThread does not
-            // run here and Run's i ends at 9.
+            // The thread is started before the loop, so TestMethodForAnotherThread runs beside it;
+            // Run's i ends at 9.
             var backgroundThread = new Thread(backgroundThreadStart);
+            backgroundThread.Start();
             for (int j = 0; j < 10; ++j)
             {
                 i = j;
@@ -23,7 +24,7 @@ namespace PredictTestResource.Tests.General
         public static void TestMethodForAnotherThread()
         {
             int i = 0;
-            // This i is local to this method, separate from Run's, and would end at 4.
+            // This i is local to this method, separate from Run's, and ends at 4.
             for (int j = 0; j < 5; ++j)
             {
                 i = j;

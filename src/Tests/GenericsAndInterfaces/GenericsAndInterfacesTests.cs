@@ -281,6 +281,8 @@ namespace PredictTestResource.Tests.GenericsAndInterfaces
         public void Run()
         {
             System.Diagnostics.Debugger.Break();
+            var circles = new MyShape().GetCollection<MyCircle>();
+            circles.Add(new MyCircle());
         }
     }
     /// <summary>

@@ -141,13 +141,13 @@ namespace PredictTestResource.Tests.GoToExecution
         }
       
             /// <summary>
-            /// The arguments are never read; the loop always yields 0, 2, 4 and 6, and nothing runs
-            /// until the caller's foreach pulls values.
+            /// Yields the even numbers from firstNumber to lastNumber, and nothing runs until the
+            /// caller's foreach pulls values.
             /// </summary>
             public static System.Collections.Generic.IEnumerable<int>
                 EvenSequence(int firstNumber, int lastNumber)
             {
-                for (var number = 0; number <= 6; number++)
+                for (var number = firstNumber; number <= lastNumber; number++)
                 {
                     if (number % 2 == 0)
                     { 

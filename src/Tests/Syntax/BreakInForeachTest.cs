@@ -7,11 +7,11 @@ namespace PredictTestResource.Tests.Syntax
     {
         public void Run()
         {
-            foreach (var foo in Enumerable.Repeat(1, 5))
+            foreach (var foo in Enumerable.Range(1, 5))
             {
                 Debugger.Break();
 
-                // Repeat yields 1 five times, so foo is never 3 and all five passes run.
+                // Range yields 1 to 5, so the loop breaks on its third pass.
                 if (foo == 3)
                 {
                     break;

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace SolvaVex.IntegrationTests.Resources.Tests.Exceptions
 {
-    public class NullReferenceExceptionInPropertyWithComplexCallPathTest
+    public class NullReferenceExceptionInPropertyWithComplexCallPathTest : PredictTestResource.IRun
     {
         /// <summary>
         /// Stops at the break first, so the property call and the throw two frames down run after

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace SolvaVex.IntegrationTests.Resources.Tests.Exceptions
 {
-    public class NullReferenceExceptionInPropertyWithDelegatedCallTest
+    public class NullReferenceExceptionInPropertyWithDelegatedCallTest : PredictTestResource.IRun
     {
         /// <summary>
         /// Breaks first; the exception thrown inside the getter is not caught anywhere in this
