@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Microsoft.CSharp.RuntimeBinder;
-using PredictTestResource;
 using PredictTestResource.Tests.GoToExecution;
 using Xunit;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using PredictTestResource;
 using Xunit;
 
 namespace PredictTestResource.Tests
