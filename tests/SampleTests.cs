@@ -21,7 +21,6 @@ namespace PredictTestResource.Tests
             ["CtorExceptionSingleStatementTest"] = typeof(InvalidOperationException),
             ["CustomExceptionTest"] = typeof(CustomExceptionTest.TooYoungException),
             ["DeclareMyOwnExceptionTest"] = typeof(Shared.MyOwnException),
-            ["DeterminationOfStringAsNamespaceTestBug"] = typeof(ArgumentOutOfRangeException),
             ["DivideByZeroExceptionDidNotPredictedTest"] = typeof(DivideByZeroException),
             ["DynamicThrowingExceptionTestBug"] = typeof(RuntimeBinderException),
             ["ElementAtThrowingExceptionTestBug"] = typeof(ArgumentOutOfRangeException),
@@ -33,7 +32,6 @@ namespace PredictTestResource.Tests
             ["ExceptionOnVoidMethodWithLiteralParameterTest"] = typeof(ArgumentOutOfRangeException),
             // Its when filter compares a .NET Framework message, so on .NET the exception escapes.
             ["FalseExceptionPredictionTest"] = typeof(ArgumentOutOfRangeException),
-            ["IncrementArrayValueInsideForEachTest"] = typeof(IndexOutOfRangeException),
             ["InvalidCastException_DoesNotGetExpectedTestBug"] = typeof(InvalidCastException),
             ["JumpThrowFirstStatementTest"] = typeof(InvalidOperationException),
             ["JumpThrowGTE_Test"] = typeof(InvalidOperationException),

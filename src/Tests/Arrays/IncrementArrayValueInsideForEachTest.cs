@@ -5,13 +5,13 @@ namespace PredictTestResource.Tests.Arrays
     {
         public void Run()
         {
-            // foreach reads the array's values, not its indexes.
+            // foreach reads the array's values, 1 to 5, so each stands one above its index.
             Debugger.Break();
             int[] a = { 1, 2, 3, 4, 5 };
             foreach (int i in a)
             {
-                a[i]++;
-                int num = a[i];
+                a[i - 1]++;
+                int num = a[i - 1];
             }
         }
     }

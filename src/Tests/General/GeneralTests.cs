@@ -231,10 +231,8 @@ namespace PredictTestResource.Tests.General
             TimeSpan timerInterval = InfiniteTimeSpan;
 
             // Validate the timeout
-            if (timerInterval == InfiniteTimeSpan)
+            if (timerInterval <= TimeSpan.Zero && timerInterval != InfiniteTimeSpan)
             {
-                // The interval is always the infinite value, so this always throws once the
-                // breakpoint is passed.
                 throw new ArgumentOutOfRangeException("timeout", timerInterval, "timeout must be a positive TimeSpan (or Timeout.InfiniteTimeSpan to indicate no timeout)");
             }
         }
