@@ -6,12 +6,12 @@ namespace PredictTestResource.Shared
     {
         public string Name { get; }
 
-        public int DateOfBirth { get; }
+        public int Age { get; }
 
         /// <summary>
         /// Checks the name first, so a bad name wins when both arguments are bad.
         /// </summary>
-        public Person(string name, int dateOfBirth)
+        public Person(string name, int age)
         {
             if (string.IsNullOrEmpty(name))
             {
@@ -19,13 +19,13 @@ namespace PredictTestResource.Shared
             }
 
             // Any value below 18 is rejected; 18 itself is accepted.
-            if (dateOfBirth < 18)
+            if (age < 18)
             {
                 // This message is passed as the paramName argument, not as the message.
                 throw new ArgumentOutOfRangeException("Age can't be until 18");
             }
             Name = name;
-            DateOfBirth = dateOfBirth;
+            Age = age;
         }
     }
 }
