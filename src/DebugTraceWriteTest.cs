@@ -16,17 +16,17 @@ namespace PredictTestResource
             // defined; the If calls with false never write.
             Debug.Write(a);
             Debug.WriteLine(a);
-            Debug.WriteIf(true, (object)a);
-            Debug.WriteIf(false, (object)a);
+            Debug.WriteIf(true, a);
+            Debug.WriteIf(false, a);
             Debug.WriteLineIf(true, a);
-            Debug.WriteLineIf(false, (object)a);
+            Debug.WriteLineIf(false, a);
 
             Trace.Write(a);
             Trace.WriteLine(a);
-            Trace.WriteIf(true, (object)a);
-            Trace.WriteIf(false, (object)a);
+            Trace.WriteIf(true, a);
+            Trace.WriteIf(false, a);
             Trace.WriteLineIf(true, a);
-            Trace.WriteLineIf(false, (object)a);
+            Trace.WriteLineIf(false, a);
 
             // a is 6 at the end, whatever the writes did.
             a++;

@@ -287,7 +287,7 @@ namespace PredictTestResource
             // Element 0 is 3, so the branch runs and tmp becomes 3 / 3 = 1; a zero first element
             // would fail the check before any division by zero.
             if ((arr.ElementAt(0)).Equals(3))
-                tmp = (int)(arr.ElementAt(0) / arr.ElementAt(0));  
+                tmp = arr.ElementAt(0) / arr.ElementAt(0);  
         }
     }
 

@@ -20,7 +20,7 @@ namespace PredictTestResource
                 {
                     var a = 5;
                     // 5 * 5 = 25, each time the catch runs.
-                    int b = (int)(a * a);
+                    int b = a * a;
                 }
             }
         }
@@ -45,7 +45,7 @@ namespace PredictTestResource
                     catch (ApplicationException e)
                     {
                         var a = 5;
-                        int b = (int)(a * a);
+                        int b = a * a;
                     }
                 }
                 // Always reached after all five elements, then rethrown by the outer catch out of
